@@ -2,24 +2,6 @@ namespace CalculateAnnualIncomePartTimeJob
 {
     public partial class Main : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// 変数です。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// 使用中のリソースをすべてクリーンアップします。
-        /// </summary>
-        /// <param name="disposing">マネージリソースが破棄される場合 true、破棄されない場合は false です。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private System.Windows.Forms.ComboBox selectYear;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox groupBox1;

@@ -358,6 +358,7 @@ namespace CalculateAnnualIncomePartTimeJob
             0,
             0});
             this.nudHour.ValueChanged += new System.EventHandler(this.nudHour_ValueChanged);
+            this.nudHour.Validated += new System.EventHandler(this.nudHour_Validated);
 
             this.label7.AutoSize = true;
             this.label7.Location = new System.Drawing.Point(921, 54);

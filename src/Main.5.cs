@@ -344,6 +344,7 @@ namespace CalculateAnnualIncomePartTimeJob
 			var frm = new AboutBox();
 
 			frm.ShowDialog();
+			frm.Dispose();
 		}
 
 		/// <summary>

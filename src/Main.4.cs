@@ -15,7 +15,7 @@ namespace CalculateAnnualIncomePartTimeJob
         private TextBox[] JuneDatesTextBox { get; set; }
         private TextBox[] JulyDatesTextBox { get; set; }
         private TextBox[] AugustDatesTextBox { get; set; }
-        private TextBox[] SeptembeDatesTextBox { get; set; }
+        private TextBox[] SeptemberDatesTextBox { get; set; }
         private TextBox[] OctoberDatesTextBox { get; set; }
         private TextBox[] NovemberDatesTextBox { get; set; }
         private TextBox[] DecemberDatesTextBox { get; set; }
@@ -102,10 +102,10 @@ namespace CalculateAnnualIncomePartTimeJob
             {
                 AugustDatesTextBox[i].Click += new EventHandler(AugTextBox_Click);
             }
-            SeptembeDatesTextBox = (TextBox[])GetControlArrayByName(this, "textSep");
-            for (int i = 0; i < SeptembeDatesTextBox.Length; i++)
+            SeptemberDatesTextBox = (TextBox[])GetControlArrayByName(this, "textSep");
+            for (int i = 0; i < SeptemberDatesTextBox.Length; i++)
             {
-                SeptembeDatesTextBox[i].Click += new EventHandler(SepTextBox_Click);
+                SeptemberDatesTextBox[i].Click += new EventHandler(SepTextBox_Click);
             }
             OctoberDatesTextBox = (TextBox[])GetControlArrayByName(this, "textOct");
             for (int i = 0; i < OctoberDatesTextBox.Length; i++)
@@ -435,28 +435,28 @@ namespace CalculateAnnualIncomePartTimeJob
         {
             int idx = -1;
             int i;
-            for (i = 0; i < SeptembeDatesTextBox.Length; i++)
+            for (i = 0; i < SeptemberDatesTextBox.Length; i++)
             {
-                if (SeptembeDatesTextBox[i].Equals(sender) == true)
+                if (SeptemberDatesTextBox[i].Equals(sender) == true)
                 {
                     idx = i;
                     break;
                 }
             }
             int day = 0;
-            if (string.IsNullOrEmpty(SeptembeDatesTextBox[idx].Text) == false)
+            if (string.IsNullOrEmpty(SeptemberDatesTextBox[idx].Text) == false)
             {
-                if (int.TryParse(SeptembeDatesTextBox[idx].Text, out day) == true)
+                if (int.TryParse(SeptemberDatesTextBox[idx].Text, out day) == true)
                 {
                     bool IsWorkDay = false;
-                    if (SeptembeDatesTextBox[idx].BackColor == NotWorkDayColor)
+                    if (SeptemberDatesTextBox[idx].BackColor == NotWorkDayColor)
                     {
-                        SeptembeDatesTextBox[idx].BackColor = WorkDayColor;
+                        SeptemberDatesTextBox[idx].BackColor = WorkDayColor;
                         IsWorkDay = true;
                     }
                     else
                     {
-                        SeptembeDatesTextBox[idx].BackColor = NotWorkDayColor;
+                        SeptemberDatesTextBox[idx].BackColor = NotWorkDayColor;
                         IsWorkDay = false;
                     }
                     BLogic blogic = new BLogic();
@@ -597,7 +597,7 @@ namespace CalculateAnnualIncomePartTimeJob
             JuneDatesTextBox = (TextBox[])GetControlArrayByName(this, "textJun");
             JulyDatesTextBox = (TextBox[])GetControlArrayByName(this, "textJul");
             AugustDatesTextBox = (TextBox[])GetControlArrayByName(this, "textAug");
-            SeptembeDatesTextBox = (TextBox[])GetControlArrayByName(this, "textSep");
+            SeptemberDatesTextBox = (TextBox[])GetControlArrayByName(this, "textSep");
             OctoberDatesTextBox = (TextBox[])GetControlArrayByName(this, "textOct");
             NovemberDatesTextBox = (TextBox[])GetControlArrayByName(this, "textNov");
             DecemberDatesTextBox = (TextBox[])GetControlArrayByName(this, "textDec");
@@ -653,7 +653,7 @@ namespace CalculateAnnualIncomePartTimeJob
                 JuneDatesTextBox[i].Enabled = string.IsNullOrEmpty(Jun.Day) == false;
                 JulyDatesTextBox[i].Enabled = string.IsNullOrEmpty(Jul.Day) == false;
                 AugustDatesTextBox[i].Enabled = string.IsNullOrEmpty(Aug.Day) == false;
-                SeptembeDatesTextBox[i].Enabled = string.IsNullOrEmpty(Sep.Day) == false;
+                SeptemberDatesTextBox[i].Enabled = string.IsNullOrEmpty(Sep.Day) == false;
                 OctoberDatesTextBox[i].Enabled = string.IsNullOrEmpty(Oct.Day) == false;
                 NovemberDatesTextBox[i].Enabled = string.IsNullOrEmpty(Nov.Day) == false;
                 DecemberDatesTextBox[i].Enabled = string.IsNullOrEmpty(Dec.Day) == false;
@@ -666,7 +666,7 @@ namespace CalculateAnnualIncomePartTimeJob
                 JuneDatesTextBox[i].Text = Jun.Day;
                 JulyDatesTextBox[i].Text = Jul.Day;
                 AugustDatesTextBox[i].Text = Aug.Day;
-                SeptembeDatesTextBox[i].Text = Sep.Day;
+                SeptemberDatesTextBox[i].Text = Sep.Day;
                 OctoberDatesTextBox[i].Text = Oct.Day;
                 NovemberDatesTextBox[i].Text = Nov.Day;
                 DecemberDatesTextBox[i].Text = Dec.Day;
@@ -681,7 +681,7 @@ namespace CalculateAnnualIncomePartTimeJob
                 JuneDatesTextBox[i].ForeColor = blogic.GetDayColor(Jun.IsHoliday, Jun.Date);
                 JulyDatesTextBox[i].ForeColor = blogic.GetDayColor(Jul.IsHoliday, Jul.Date);
                 AugustDatesTextBox[i].ForeColor = blogic.GetDayColor(Aug.IsHoliday, Aug.Date);
-                SeptembeDatesTextBox[i].ForeColor = blogic.GetDayColor(Sep.IsHoliday, Sep.Date);
+                SeptemberDatesTextBox[i].ForeColor = blogic.GetDayColor(Sep.IsHoliday, Sep.Date);
                 OctoberDatesTextBox[i].ForeColor = blogic.GetDayColor(Oct.IsHoliday, Oct.Date);
                 NovemberDatesTextBox[i].ForeColor = blogic.GetDayColor(Nov.IsHoliday, Nov.Date);
                 DecemberDatesTextBox[i].ForeColor = blogic.GetDayColor(Dec.IsHoliday, Dec.Date);
@@ -696,7 +696,7 @@ namespace CalculateAnnualIncomePartTimeJob
                 JuneDatesTextBox[i].BackColor = NotWorkDayColor;
                 JulyDatesTextBox[i].BackColor = NotWorkDayColor;
                 AugustDatesTextBox[i].BackColor = NotWorkDayColor;
-                SeptembeDatesTextBox[i].BackColor = NotWorkDayColor;
+                SeptemberDatesTextBox[i].BackColor = NotWorkDayColor;
                 OctoberDatesTextBox[i].BackColor = NotWorkDayColor;
                 NovemberDatesTextBox[i].BackColor = NotWorkDayColor;
                 DecemberDatesTextBox[i].BackColor = NotWorkDayColor;
@@ -710,7 +710,7 @@ namespace CalculateAnnualIncomePartTimeJob
                 toolTip.SetToolTip(JuneDatesTextBox[i], Jun.HolidayName);
                 toolTip.SetToolTip(JulyDatesTextBox[i], Jul.HolidayName);
                 toolTip.SetToolTip(AugustDatesTextBox[i], Aug.HolidayName);
-                toolTip.SetToolTip(SeptembeDatesTextBox[i], Sep.HolidayName);
+                toolTip.SetToolTip(SeptemberDatesTextBox[i], Sep.HolidayName);
                 toolTip.SetToolTip(OctoberDatesTextBox[i], Oct.HolidayName);
                 toolTip.SetToolTip(NovemberDatesTextBox[i], Nov.HolidayName);
                 toolTip.SetToolTip(DecemberDatesTextBox[i], Dec.HolidayName);
@@ -771,7 +771,7 @@ namespace CalculateAnnualIncomePartTimeJob
         private void UpdateForm()
         {
             UpdateMonthData();
-            UpdareWorkDays();
+            UpdateWorkDays();
             UpdateOneDayIncome();
             UpdateAnnualIncome();
         }
@@ -817,7 +817,7 @@ namespace CalculateAnnualIncomePartTimeJob
         /// Shows the number of workdays marked for NowYear, as GetWorkDayCount counts them in the
         /// table.
         /// </summary>
-        private void UpdareWorkDays()
+        private void UpdateWorkDays()
         {
             BLogic blogic = new BLogic();
             int WorkDayCount = blogic.GetWorkDayCount(CalendarDataTable, NowYear);

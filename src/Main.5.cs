@@ -58,7 +58,7 @@ namespace CalculateAnnualIncomePartTimeJob
 			this.JuneDatesTextBox = (TextBox[])this.GetControlArrayByName(this, "textJun");
 			this.JulyDatesTextBox = (TextBox[])this.GetControlArrayByName(this, "textJul");
 			this.AugustDatesTextBox = (TextBox[])this.GetControlArrayByName(this, "textAug");
-			this.SeptembeDatesTextBox = (TextBox[])this.GetControlArrayByName(this, "textSep");
+			this.SeptemberDatesTextBox = (TextBox[])this.GetControlArrayByName(this, "textSep");
 			this.OctoberDatesTextBox = (TextBox[])this.GetControlArrayByName(this, "textOct");
 			this.NovemberDatesTextBox = (TextBox[])this.GetControlArrayByName(this, "textNov");
 			this.DecemberDatesTextBox = (TextBox[])this.GetControlArrayByName(this, "textDec");
@@ -117,8 +117,8 @@ namespace CalculateAnnualIncomePartTimeJob
 								text = this.AugustDatesTextBox[index].Text;
 								break;
 							case 9:
-								this.SeptembeDatesTextBox[index].BackColor = color;
-								text = this.SeptembeDatesTextBox[index].Text;
+								this.SeptemberDatesTextBox[index].BackColor = color;
+								text = this.SeptemberDatesTextBox[index].Text;
 								break;
 							case 10:
 								this.OctoberDatesTextBox[index].BackColor = color;

@@ -191,9 +191,8 @@ namespace CalculateAnnualIncomePartTimeJob
         {
             decimal incomeValue = 0;
 
-            // TryParse overwrites the 0.1 start value, and on failure it sets it to 0. An
-            // unparsable wage gives an income of 0.
-            decimal hourlyWage = 0.1M;
+            // An unparsable wage gives an income of 0.
+            decimal hourlyWage;
             if (decimal.TryParse(hourlyWageValue, out hourlyWage) == true)
             {
                 incomeValue = GetOneDayIncome(hourlyWage, workTime);
@@ -326,7 +325,7 @@ namespace CalculateAnnualIncomePartTimeJob
         /// <param name="nudHour">勤務時間</param>
         public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, List<DateTime> dateList, bool isWorkDay, string hourlyWageValue, decimal nudHour)
         {
-            decimal hourlyWage = 0.1M;
+            decimal hourlyWage;
             // When the wage text does not parse, no row is changed at all, including IsWorkDay.
             if (decimal.TryParse(hourlyWageValue, out hourlyWage) == true)
             {
@@ -362,7 +361,7 @@ namespace CalculateAnnualIncomePartTimeJob
         /// <param name="nudHour">勤務時間</param>
         public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, int year, int month, int day, bool isWorkDay, string hourlyWageValue, decimal nudHour)
         {
-            decimal hourlyWage = 0.1M;
+            decimal hourlyWage;
             if (decimal.TryParse(hourlyWageValue, out hourlyWage) == true)
             {
                 UpdateCalendarDataIsWorkDay(calendarDataTable, year, month, day, isWorkDay, hourlyWage, nudHour);

@@ -68,7 +68,7 @@ namespace CalculateAnnualIncomePartTimeJob
 			// per weekday that matches it.
 			foreach (var dayOfWeek in dayOfWeekList)
 			{
-				Int16 monIdx;
+				int monIdx;
 				for (monIdx = 0; monIdx < 12; monIdx++)
 				{
 					var mon = monIdx + 1;

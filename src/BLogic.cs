@@ -322,14 +322,14 @@ namespace CalculateAnnualIncomePartTimeJob
         /// <param name="dateList">日付リスト</param>
         /// <param name="isWorkDay">出勤日フラグ</param>
         /// <param name="hourlyWageValue">時給文字列</param>
-        /// <param name="nudHour">勤務時間</param>
-        public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, List<DateTime> dateList, bool isWorkDay, string hourlyWageValue, decimal nudHour)
+        /// <param name="workTime">勤務時間</param>
+        public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, List<DateTime> dateList, bool isWorkDay, string hourlyWageValue, decimal workTime)
         {
             decimal hourlyWage;
             // When the wage text does not parse, no row is changed at all, including IsWorkDay.
             if (decimal.TryParse(hourlyWageValue, out hourlyWage) == true)
             {
-                UpdateCalendarDataIsWorkDay(calendarDataTable, dateList, isWorkDay, hourlyWage, nudHour);
+                UpdateCalendarDataIsWorkDay(calendarDataTable, dateList, isWorkDay, hourlyWage, workTime);
             }
         }
 
@@ -340,12 +340,12 @@ namespace CalculateAnnualIncomePartTimeJob
         /// <param name="dateList">日付リスト</param>
         /// <param name="isWorkDay">出勤日フラグ</param>
         /// <param name="hourlyWage">時給</param>
-        /// <param name="nudHour">勤務時間</param>
-        public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, List<DateTime> dateList, bool isWorkDay, decimal hourlyWage, decimal nudHour)
+        /// <param name="workTime">勤務時間</param>
+        public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, List<DateTime> dateList, bool isWorkDay, decimal hourlyWage, decimal workTime)
         {
             foreach (DateTime selectDate in dateList)
             {
-                UpdateCalendarDataIsWorkDay(calendarDataTable, selectDate.Year, selectDate.Month, selectDate.Day, isWorkDay, hourlyWage, nudHour);
+                UpdateCalendarDataIsWorkDay(calendarDataTable, selectDate.Year, selectDate.Month, selectDate.Day, isWorkDay, hourlyWage, workTime);
             }
         }
 
@@ -358,13 +358,13 @@ namespace CalculateAnnualIncomePartTimeJob
         /// <param name="day">日</param>
         /// <param name="isWorkDay">出勤日フラグ</param>
         /// <param name="hourlyWageValue">時給文字列</param>
-        /// <param name="nudHour">勤務時間</param>
-        public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, int year, int month, int day, bool isWorkDay, string hourlyWageValue, decimal nudHour)
+        /// <param name="workTime">勤務時間</param>
+        public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, int year, int month, int day, bool isWorkDay, string hourlyWageValue, decimal workTime)
         {
             decimal hourlyWage;
             if (decimal.TryParse(hourlyWageValue, out hourlyWage) == true)
             {
-                UpdateCalendarDataIsWorkDay(calendarDataTable, year, month, day, isWorkDay, hourlyWage, nudHour);
+                UpdateCalendarDataIsWorkDay(calendarDataTable, year, month, day, isWorkDay, hourlyWage, workTime);
             }
         }
 
@@ -377,8 +377,8 @@ namespace CalculateAnnualIncomePartTimeJob
         /// <param name="day">日</param>
         /// <param name="isWorkDay">出勤日フラグ</param>
         /// <param name="hourlyWage">時給</param>
-        /// <param name="nudHour">勤務時間</param>
-        public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, int year, int month, int day, bool isWorkDay, decimal hourlyWage, decimal nudHour)
+        /// <param name="workTime">勤務時間</param>
+        public void UpdateCalendarDataIsWorkDay(CalendarData.CalendarDataTableDataTable calendarDataTable, int year, int month, int day, bool isWorkDay, decimal hourlyWage, decimal workTime)
         {
             DateTime date = new DateTime(year, month, day);
 
@@ -389,7 +389,7 @@ namespace CalculateAnnualIncomePartTimeJob
             // Wage and hours are stored on each day. Changing them later only affects days marked
             // after the change, and each earlier day keeps its own values.
             row.HourlyWage = hourlyWage;
-            row.Time = nudHour;
+            row.Time = workTime;
         }
 
         #endregion
